@@ -1,0 +1,9 @@
+namespace renbeZo.Common.Validation.Attributes
+{
+}
+
+namespace renbeZo.Common.Validation.ValidationTypeClasses
+{
+public abstract class ValidationSectionBase{
+}
+}
