@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using renbeZo.Common.Validation.Attributes;
 using renbeZo.Common.Validation.ValidationTypeClasses;
 
 namespace renbeZo.ValidationTypes.FormVersion.v223
